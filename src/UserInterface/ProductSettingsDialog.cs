@@ -992,6 +992,7 @@ namespace UserInterface
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(84, 21);
             this.textBox1.TabIndex = 1;
+            this.textBox1.KeyPress += this.textBoxOnlyDecimalInput;
             this.toolTip2.SetToolTip((Control)this.textBox1, "Use top click-down menu for high end detail. The more detail, the longer export time.");
             this.label15.AutoSize = true;
             this.label15.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -1033,6 +1034,7 @@ namespace UserInterface
             this.textBoxSepFlatSize.Size = new System.Drawing.Size(84, 21);
             this.textBoxSepFlatSize.TabIndex = 35;
             this.textBoxSepFlatSize.Text = "100";
+            this.textBoxSepFlatSize.KeyPress += this.textBoxOnlyDecimalInput;
             this.label16.AutoSize = true;
             this.label16.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.label16.Location = new Point(11, 39);
