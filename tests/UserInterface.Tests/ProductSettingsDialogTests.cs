@@ -87,11 +87,12 @@ namespace UserInterface.Tests
             C<CheckBox>("checkBox2").Checked = true;
             C<Button>("buttonPlus").PerformClick();
 
+            var expected = new object[] { 5, true, true, true, "STEP(m)", true, true, 6, true, false, "Shaded", 12, "Head lamp", true, Color.Blue, "Quality 3", true, true, 2.5, true, 42.0, true, true };
             saved.Reload();
-            Assert.Equal(new object[] { 5, true, true, true, "STEP(m)", true, true, 6, true, false, "Shaded", 12, "Head lamp", true, Color.Blue, "Quality 3", true, true, 2.5, true, 42.0, true, true },
+            Assert.Equal(expected,
                 new object[] { saved.Accuracy, saved.Normals, saved.CheckBoxDontShowAtConvert, saved.y_z_flip, saved.Unit, saved.SectionBox, saved.skipHidden, saved.Detailing, saved.StadyConversionFlow, saved.Texture, saved.PDFRenderType, saved.LOD, saved.PdfLightType, saved.Include2dViews, saved.PdfBackGroundColor, saved.Pdf2DViewQuality, saved.PropertyToPDF, saved.PropCSVExport, saved.OBJScaleFactor, saved.SeparateOBJs, saved.SeparateObjChunkSize, saved.isGuidAsGroupName, saved.exportSelecterEntities });
             CommonSettings product = CommonSettings.getSettings;
-            Assert.Equal(new object[] { 5, true, true, true, "STEP(m)", true, true, 6, true, false, "Shaded", 12, "Head lamp", true, Color.Blue, "Quality 3", true, true, 2.5, true, 42.0, true, true },
+            Assert.Equal(expected,
                 new object[] { product.Accuracy, product.Normals, product.CheckBoxDontShowAtConvert, product.Y_Z_Flip, product.Unit, product.SectionBox, product.SkipHiddenEntities, product.Detailing, product.StadyConversionFlow, product.Texture, product.PdfRenderType, product.lod, product.PdfLightType, product.Include2dViews, product.PdfBgColor, product.Pdf2DViewQuality, product.PropertyToPDF, product.PropCSVExport, product.ObjScaleFactor, product.SeparateOBJs, product.SeparateObjChunkSize, product.IsGuidAsGroupName, product.ExportSelecterEntities });
         }
 
