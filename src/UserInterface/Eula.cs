@@ -9,30 +9,14 @@ namespace UserInterface
     /// </summary>
     public class Eula : Form
     {
-        private System.ComponentModel.IContainer components;
-
         public Eula()
         {
-            this.components = null;
             this.InitializeComponent();
         }
 
         private void okButton_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         #region Windows Form Designer generated code
