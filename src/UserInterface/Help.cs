@@ -171,8 +171,10 @@ namespace UserInterface
         /// </summary>
         private void settingsButton_Click(object sender, EventArgs e)
         {
-            ProductSettingsDialog settingsDialog = new ProductSettingsDialog();
-            settingsDialog.ShowDialog();
+            using (ProductSettingsDialog settingsDialog = new ProductSettingsDialog())
+            {
+                settingsDialog.ShowDialog();
+            }
         }
         /// <summary>
         /// Clean up any resources being used.

@@ -509,6 +509,7 @@ namespace UserInterface
             catch
             {
             }
+            e.Cancel = true;
         }
 
         /// <summary>
@@ -532,12 +533,14 @@ namespace UserInterface
         private void buttonBackGroundColor_Click(object sender, EventArgs e)
         {
 
-            ColorDialog mywin = new ColorDialog();
-            DialogResult result = mywin.ShowDialog();
-            
-            if (result == DialogResult.OK)
+            using (ColorDialog mywin = new ColorDialog())
             {
-                this.label8.BackColor = mywin.Color;
+                DialogResult result = mywin.ShowDialog();
+            
+                if (result == DialogResult.OK)
+                {
+                    this.label8.BackColor = mywin.Color;
+                }
             }
         }
 
