@@ -763,9 +763,9 @@ namespace UserInterface
             this.groupBox7.SuspendLayout();
             this.SuspendLayout();
             this.tabControl1.Alignment = TabAlignment.Left;
-            this.tabControl1.Controls.Add((Control)this.tabCommon);
-            this.tabControl1.Controls.Add((Control)this.tabExport);
-            this.tabControl1.Controls.Add((Control)this.tabExPortPdf);
+            this.tabControl1.Controls.Add(this.tabCommon);
+            this.tabControl1.Controls.Add(this.tabExport);
+            this.tabControl1.Controls.Add(this.tabExPortPdf);
             this.tabControl1.Dock = DockStyle.Top;
             this.tabControl1.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             this.tabControl1.HotTrack = true;
@@ -776,11 +776,11 @@ namespace UserInterface
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(406, 499);
             this.tabControl1.TabIndex = 22;
-            this.tabCommon.Controls.Add((Control)this.groupBoxVectorType);
-            this.tabCommon.Controls.Add((Control)this.groupBox1);
-            this.tabCommon.Controls.Add((Control)this.groupBox2);
-            this.tabCommon.Controls.Add((Control)this.groupBoxProgress);
-            this.tabCommon.Controls.Add((Control)this.groupBoxAccuracy);
+            this.tabCommon.Controls.Add(this.groupBoxVectorType);
+            this.tabCommon.Controls.Add(this.groupBox1);
+            this.tabCommon.Controls.Add(this.groupBox2);
+            this.tabCommon.Controls.Add(this.groupBoxProgress);
+            this.tabCommon.Controls.Add(this.groupBoxAccuracy);
             this.tabCommon.Location = new Point(24, 4);
             this.tabCommon.Name = "tabCommon";
             this.tabCommon.Padding = new Padding(3);
@@ -788,9 +788,9 @@ namespace UserInterface
             this.tabCommon.TabIndex = 2;
             this.tabCommon.Text = "General";
             this.tabCommon.UseVisualStyleBackColor = true;
-            this.groupBoxVectorType.Controls.Add((Control)this.radiobuttonVectorFlat);
-            this.groupBoxVectorType.Controls.Add((Control)this.label7);
-            this.groupBoxVectorType.Controls.Add((Control)this.radiobuttonVectorSmooth);
+            this.groupBoxVectorType.Controls.Add(this.radiobuttonVectorFlat);
+            this.groupBoxVectorType.Controls.Add(this.label7);
+            this.groupBoxVectorType.Controls.Add(this.radiobuttonVectorSmooth);
             this.groupBoxVectorType.Location = new Point(7, 386);
             this.groupBoxVectorType.Name = "groupBoxVectorType";
             this.groupBoxVectorType.Size = new System.Drawing.Size(357, 37);
@@ -822,9 +822,9 @@ namespace UserInterface
             this.radiobuttonVectorSmooth.TabStop = true;
             this.radiobuttonVectorSmooth.Text = "Wire";
             this.radiobuttonVectorSmooth.UseVisualStyleBackColor = true;
-            this.groupBox1.Controls.Add((Control)this.label4);
-            this.groupBox1.Controls.Add((Control)this.label3);
-            this.groupBox1.Controls.Add((Control)this.numericUpDown1);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Controls.Add(this.label3);
+            this.groupBox1.Controls.Add(this.numericUpDown1);
             this.groupBox1.Location = new Point(7, 338);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(357, 42);
@@ -852,14 +852,14 @@ namespace UserInterface
             this.numericUpDown1.Size = new System.Drawing.Size(49, 21);
             this.numericUpDown1.TabIndex = 33;
             this.numericUpDown1.Value = new decimal(new int[4] { 25, 0, 0, 0 });
-            this.groupBox2.Controls.Add((Control)this.trackBarDetailing);
-            this.groupBox2.Controls.Add((Control)this.label6);
+            this.groupBox2.Controls.Add(this.trackBarDetailing);
+            this.groupBox2.Controls.Add(this.label6);
             this.groupBox2.Location = new Point(7, 272);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(357, 60);
             this.groupBox2.TabIndex = 29;
             this.groupBox2.TabStop = false;
-            this.toolTip1.SetToolTip((Control)this.groupBox2, "Detail can be changed anytime (easily) inside the DESIGNVIEW STUDY by a click.");
+            this.toolTip1.SetToolTip(this.groupBox2, "Detail can be changed anytime (easily) inside the DESIGNVIEW STUDY by a click.");
             this.trackBarDetailing.AutoSize = false;
             this.trackBarDetailing.LargeChange = 2;
             this.trackBarDetailing.Location = new Point(80, 10);
@@ -867,7 +867,7 @@ namespace UserInterface
             this.trackBarDetailing.RightToLeft = RightToLeft.Yes;
             this.trackBarDetailing.Size = new System.Drawing.Size(269, 35);
             this.trackBarDetailing.TabIndex = 1;
-            this.toolTip1.SetToolTip((Control)this.trackBarDetailing, "Detail can be changed anytime (easily) inside the DESIGNVIEW STUDY by a click.");
+            this.toolTip1.SetToolTip(this.trackBarDetailing, "Detail can be changed anytime (easily) inside the DESIGNVIEW STUDY by a click.");
             this.label6.AutoSize = true;
             this.label6.Font = new Font("Microsoft Sans Serif", 9f);
             this.label6.Location = new Point(11, 22);
@@ -875,10 +875,10 @@ namespace UserInterface
             this.label6.Size = new System.Drawing.Size(56, 15);
             this.label6.TabIndex = 0;
             this.label6.Text = "Detailing";
-            this.toolTip1.SetToolTip((Control)this.label6, "Detail can be changed anytime (easily) inside the DESIGNVIEW STUDY by a click.");
-            this.groupBoxProgress.Controls.Add((Control)this.label11);
-            this.groupBoxProgress.Controls.Add((Control)this.trackBarAccuracy);
-            this.groupBoxProgress.Controls.Add((Control)this.label5);
+            this.toolTip1.SetToolTip(this.label6, "Detail can be changed anytime (easily) inside the DESIGNVIEW STUDY by a click.");
+            this.groupBoxProgress.Controls.Add(this.label11);
+            this.groupBoxProgress.Controls.Add(this.trackBarAccuracy);
+            this.groupBoxProgress.Controls.Add(this.label5);
             this.groupBoxProgress.Location = new Point(7, 208);
             this.groupBoxProgress.Name = "groupBoxProgress";
             this.groupBoxProgress.Size = new System.Drawing.Size(357, 68);
@@ -901,7 +901,7 @@ namespace UserInterface
             this.trackBarAccuracy.RightToLeft = RightToLeft.No;
             this.trackBarAccuracy.Size = new System.Drawing.Size(246, 35);
             this.trackBarAccuracy.TabIndex = 9;
-            this.toolTip1.SetToolTip((Control)this.trackBarAccuracy, "Use top track up/down for higer end 3D views level of detail. Higher LOD, longer 3D-PDF export.");
+            this.toolTip1.SetToolTip(this.trackBarAccuracy, "Use top track up/down for higer end 3D views level of detail. Higher LOD, longer 3D-PDF export.");
             this.trackBarAccuracy.Value = 3;
             this.trackBarAccuracy.ValueChanged += this.trackBarAccuracy_ValueChanged;
             this.label5.AutoSize = true;
@@ -911,9 +911,9 @@ namespace UserInterface
             this.label5.Size = new System.Drawing.Size(55, 15);
             this.label5.TabIndex = 8;
             this.label5.Text = "Accuracy :";
-            this.groupBoxAccuracy.Controls.Add((Control)this.trackBar1);
-            this.groupBoxAccuracy.Controls.Add((Control)this.label13);
-            this.groupBoxAccuracy.Controls.Add((Control)this.pictureBoxAccuracy);
+            this.groupBoxAccuracy.Controls.Add(this.trackBar1);
+            this.groupBoxAccuracy.Controls.Add(this.label13);
+            this.groupBoxAccuracy.Controls.Add(this.pictureBoxAccuracy);
             this.groupBoxAccuracy.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             this.groupBoxAccuracy.Location = new Point(7, 2);
             this.groupBoxAccuracy.Name = "groupBoxAccuracy";
@@ -931,7 +931,7 @@ namespace UserInterface
             this.trackBar1.RightToLeft = RightToLeft.No;
             this.trackBar1.Size = new System.Drawing.Size(246, 35);
             this.trackBar1.TabIndex = 8;
-            this.toolTip1.SetToolTip((Control)this.trackBar1, "Use top track up/down for higer end 3D views level of detail. Higher LOD, longer 3D-PDF export.");
+            this.toolTip1.SetToolTip(this.trackBar1, "Use top track up/down for higer end 3D views level of detail. Higher LOD, longer 3D-PDF export.");
             this.trackBar1.Value = 1;
             this.trackBar1.ValueChanged += this.trackBar1_ValueChanged;
             this.label13.AutoSize = true;
@@ -941,7 +941,7 @@ namespace UserInterface
             this.label13.Size = new System.Drawing.Size(84, 15);
             this.label13.TabIndex = 7;
             this.label13.Text = "LOD (preferred 8) :";
-            this.toolTip1.SetToolTip((Control)this.label13, "Use top track up/down for higer end 3D views level of detail. Higher LOD, longer 3D-PDF export.");
+            this.toolTip1.SetToolTip(this.label13, "Use top track up/down for higer end 3D views level of detail. Higher LOD, longer 3D-PDF export.");
             this.pictureBoxAccuracy.Image = (Image)componentResourceManager.GetObject("simple2");
             this.pictureBoxAccuracy.Location = new Point(14, 62);
             this.pictureBoxAccuracy.Name = "pictureBoxAccuracy";
@@ -949,17 +949,17 @@ namespace UserInterface
             this.pictureBoxAccuracy.SizeMode = PictureBoxSizeMode.StretchImage;
             this.pictureBoxAccuracy.TabIndex = 0;
             this.pictureBoxAccuracy.TabStop = false;
-            this.tabExport.Controls.Add((Control)this.groupBox5);
-            this.tabExport.Controls.Add((Control)this.groupBox14);
-            this.tabExport.Controls.Add((Control)this.groupBox12);
-            this.tabExport.Controls.Add((Control)this.groupBox11);
-            this.tabExport.Controls.Add((Control)this.groupBox10);
-            this.tabExport.Controls.Add((Control)this.groupBoxConvert);
-            this.tabExport.Controls.Add((Control)this.groupBox9);
-            this.tabExport.Controls.Add((Control)this.groupBoxStudyConversion);
-            this.tabExport.Controls.Add((Control)this.groupBoxYZFlip);
-            this.tabExport.Controls.Add((Control)this.groupBoxSkipSectionBox);
-            this.tabExport.Controls.Add((Control)this.groupBoxUnit);
+            this.tabExport.Controls.Add(this.groupBox5);
+            this.tabExport.Controls.Add(this.groupBox14);
+            this.tabExport.Controls.Add(this.groupBox12);
+            this.tabExport.Controls.Add(this.groupBox11);
+            this.tabExport.Controls.Add(this.groupBox10);
+            this.tabExport.Controls.Add(this.groupBoxConvert);
+            this.tabExport.Controls.Add(this.groupBox9);
+            this.tabExport.Controls.Add(this.groupBoxStudyConversion);
+            this.tabExport.Controls.Add(this.groupBoxYZFlip);
+            this.tabExport.Controls.Add(this.groupBoxSkipSectionBox);
+            this.tabExport.Controls.Add(this.groupBoxUnit);
             this.tabExport.Location = new Point(24, 4);
             this.tabExport.Name = "tabExport";
             this.tabExport.Padding = new Padding(3);
@@ -968,13 +968,13 @@ namespace UserInterface
             this.tabExport.Text = "DESIGNVIEW Export";
             this.tabExport.UseVisualStyleBackColor = true;
             this.groupBox5.BackColor = Color.Transparent;
-            this.groupBox5.Controls.Add((Control)this.checkBox2);
+            this.groupBox5.Controls.Add(this.checkBox2);
             this.groupBox5.Location = new Point(7, 441);
             this.groupBox5.Name = "groupBox5";
             this.groupBox5.Size = new System.Drawing.Size(357, 37);
             this.groupBox5.TabIndex = 34;
             this.groupBox5.TabStop = false;
-            this.toolTip2.SetToolTip((Control)this.groupBox5, "When these are ticked you will have at least 2D views in the 3D PDF. With more powerful PCs you can even get PDF-Lite including traces (History) of movements within the architectural model / construction site.");
+            this.toolTip2.SetToolTip(this.groupBox5, "When these are ticked you will have at least 2D views in the 3D PDF. With more powerful PCs you can even get PDF-Lite including traces (History) of movements within the architectural model / construction site.");
             this.checkBox2.AutoSize = true;
             this.checkBox2.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.checkBox2.Location = new Point(14, 12);
@@ -983,20 +983,20 @@ namespace UserInterface
             this.checkBox2.TabIndex = 5;
             this.checkBox2.Text = "Open New STUDY after conversion";
             this.checkBox2.UseVisualStyleBackColor = true;
-            this.groupBox14.Controls.Add((Control)this.textBox1);
-            this.groupBox14.Controls.Add((Control)this.label15);
+            this.groupBox14.Controls.Add(this.textBox1);
+            this.groupBox14.Controls.Add(this.label15);
             this.groupBox14.Location = new Point(7, 404);
             this.groupBox14.Name = "groupBox14";
             this.groupBox14.Size = new System.Drawing.Size(357, 37);
             this.groupBox14.TabIndex = 34;
             this.groupBox14.TabStop = false;
-            this.toolTip2.SetToolTip((Control)this.groupBox14, "Use top click-down menu for high end detail. The more detail, the longer export time.");
+            this.toolTip2.SetToolTip(this.groupBox14, "Use top click-down menu for high end detail. The more detail, the longer export time.");
             this.textBox1.Location = new Point(151, 10);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(84, 21);
             this.textBox1.TabIndex = 1;
             this.textBox1.KeyPress += this.textBoxOnlyDecimalInput;
-            this.toolTip2.SetToolTip((Control)this.textBox1, "Use top click-down menu for high end detail. The more detail, the longer export time.");
+            this.toolTip2.SetToolTip(this.textBox1, "Use top click-down menu for high end detail. The more detail, the longer export time.");
             this.label15.AutoSize = true;
             this.label15.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.label15.Location = new Point(9, 14);
@@ -1004,9 +1004,9 @@ namespace UserInterface
             this.label15.Size = new System.Drawing.Size(101, 15);
             this.label15.TabIndex = 0;
             this.label15.Text = "ObjScale :";
-            this.toolTip2.SetToolTip((Control)this.label15, "Use top click-down menu for high end detail. The more detail, the longer export time.");
+            this.toolTip2.SetToolTip(this.label15, "Use top click-down menu for high end detail. The more detail, the longer export time.");
             this.groupBox12.BackColor = Color.Transparent;
-            this.groupBox12.Controls.Add((Control)this.checkBoxSegment);
+            this.groupBox12.Controls.Add(this.checkBoxSegment);
             this.groupBox12.Location = new Point(7, 364);
             this.groupBox12.Name = "groupBox12";
             this.groupBox12.Size = new System.Drawing.Size(357, 37);
@@ -1020,9 +1020,9 @@ namespace UserInterface
             this.checkBoxSegment.TabIndex = 5;
             this.checkBoxSegment.Text = "Skip Layer";
             this.checkBoxSegment.UseVisualStyleBackColor = true;
-            this.groupBox11.Controls.Add((Control)this.textBoxSepFlatSize);
-            this.groupBox11.Controls.Add((Control)this.label16);
-            this.groupBox11.Controls.Add((Control)this.checkBox3);
+            this.groupBox11.Controls.Add(this.textBoxSepFlatSize);
+            this.groupBox11.Controls.Add(this.label16);
+            this.groupBox11.Controls.Add(this.checkBox3);
             this.groupBox11.Font = new Font("Microsoft Sans Serif", 8f);
             this.groupBox11.Location = new Point(7, 300);
             this.groupBox11.Name = "groupBox11";
@@ -1054,7 +1054,7 @@ namespace UserInterface
             this.checkBox3.Text = "Separate OBJ files";
             this.checkBox3.UseVisualStyleBackColor = true;
             this.checkBox3.CheckedChanged += this.checkBox3_CheckedChanged;
-            this.groupBox10.Controls.Add((Control)this.checkBoxProperty);
+            this.groupBox10.Controls.Add(this.checkBoxProperty);
             this.groupBox10.Location = new Point(7, 213);
             this.groupBox10.Name = "groupBox10";
             this.groupBox10.Size = new System.Drawing.Size(357, 37);
@@ -1068,7 +1068,7 @@ namespace UserInterface
             this.checkBoxProperty.TabIndex = 5;
             this.checkBoxProperty.Text = "Save properties to 3D-PDF";
             this.checkBoxProperty.UseVisualStyleBackColor = true;
-            this.groupBoxConvert.Controls.Add((Control)this.checkBoxTexture);
+            this.groupBoxConvert.Controls.Add(this.checkBoxTexture);
             this.groupBoxConvert.Location = new Point(7, 170);
             this.groupBoxConvert.Name = "groupBoxConvert";
             this.groupBoxConvert.Size = new System.Drawing.Size(357, 37);
@@ -1082,8 +1082,8 @@ namespace UserInterface
             this.checkBoxTexture.TabIndex = 5;
             this.checkBoxTexture.Text = "Export color";
             this.checkBoxTexture.UseVisualStyleBackColor = true;
-            this.groupBox9.Controls.Add((Control)this.buttonSelectClosestPath);
-            this.groupBox9.Controls.Add((Control)this.checkBoxPropCSV);
+            this.groupBox9.Controls.Add(this.buttonSelectClosestPath);
+            this.groupBox9.Controls.Add(this.checkBoxPropCSV);
             this.groupBox9.Font = new Font("Microsoft Sans Serif", 8f);
             this.groupBox9.Location = new Point(7, 256);
             this.groupBox9.Name = "groupBox9";
@@ -1091,7 +1091,7 @@ namespace UserInterface
             this.groupBox9.TabIndex = 31;
             this.groupBox9.TabStop = false;
             this.groupBox9.Text = "Enscape 3D";
-            this.toolTip3.SetToolTip((Control)this.groupBox9, componentResourceManager.GetString("groupBox9.ToolTip"));
+            this.toolTip3.SetToolTip(this.groupBox9, componentResourceManager.GetString("groupBox9.ToolTip"));
             this.buttonSelectClosestPath.Location = new Point(183, 10);
             this.buttonSelectClosestPath.Name = "buttonSelectClosestPath";
             this.buttonSelectClosestPath.Size = new System.Drawing.Size(168, 23);
@@ -1107,7 +1107,7 @@ namespace UserInterface
             this.checkBoxPropCSV.TabIndex = 5;
             this.checkBoxPropCSV.Text = "Export .CSV data in addition to .OBJ";
             this.checkBoxPropCSV.UseVisualStyleBackColor = true;
-            this.groupBoxStudyConversion.Controls.Add((Control)this.checkBoxStadyConversioFlow);
+            this.groupBoxStudyConversion.Controls.Add(this.checkBoxStadyConversioFlow);
             this.groupBoxStudyConversion.Location = new Point(7, 129);
             this.groupBoxStudyConversion.Name = "groupBoxStudyConversion";
             this.groupBoxStudyConversion.Size = new System.Drawing.Size(357, 37);
@@ -1121,7 +1121,7 @@ namespace UserInterface
             this.checkBoxStadyConversioFlow.TabIndex = 5;
             this.checkBoxStadyConversioFlow.Text = "Enable Fast Flow";
             this.checkBoxStadyConversioFlow.UseVisualStyleBackColor = true;
-            this.groupBoxYZFlip.Controls.Add((Control)this.checkYZFlip);
+            this.groupBoxYZFlip.Controls.Add(this.checkYZFlip);
             this.groupBoxYZFlip.Location = new Point(7, 50);
             this.groupBoxYZFlip.Name = "groupBoxYZFlip";
             this.groupBoxYZFlip.Size = new System.Drawing.Size(357, 37);
@@ -1135,7 +1135,7 @@ namespace UserInterface
             this.checkYZFlip.TabIndex = 5;
             this.checkYZFlip.Text = "Z-axis Up";
             this.checkYZFlip.UseVisualStyleBackColor = true;
-            this.groupBoxSkipSectionBox.Controls.Add((Control)this.checkSectionBox);
+            this.groupBoxSkipSectionBox.Controls.Add(this.checkSectionBox);
             this.groupBoxSkipSectionBox.Location = new Point(7, 91);
             this.groupBoxSkipSectionBox.Name = "groupBoxSkipSectionBox";
             this.groupBoxSkipSectionBox.Size = new System.Drawing.Size(357, 37);
@@ -1149,8 +1149,8 @@ namespace UserInterface
             this.checkSectionBox.TabIndex = 5;
             this.checkSectionBox.Text = "Section Box";
             this.checkSectionBox.UseVisualStyleBackColor = true;
-            this.groupBoxUnit.Controls.Add((Control)this.label1);
-            this.groupBoxUnit.Controls.Add((Control)this.comboUnit);
+            this.groupBoxUnit.Controls.Add(this.label1);
+            this.groupBoxUnit.Controls.Add(this.comboUnit);
             this.groupBoxUnit.Location = new Point(7, 7);
             this.groupBoxUnit.Name = "groupBoxUnit";
             this.groupBoxUnit.Size = new System.Drawing.Size(357, 37);
@@ -1167,36 +1167,36 @@ namespace UserInterface
             this.comboUnit.FormattingEnabled = true;
             this.comboUnit.Items.AddRange(new object[12]
             {
-        (object) "STEP(mm)",
-        (object) "STEP(cm)",
-        (object) "STEP(dm)",
-        (object) "STEP(m)",
-        (object) "STEP(dam)",
-        (object) "STEP(hm)",
-        (object) "STEP(Km)",
-        (object) "STEP(in)",
-        (object) "STEP(ft)",
-        (object) "STEP(yd)",
-        (object) "Unit 11",
-        (object) "Unit 12"
+        "STEP(mm)",
+        "STEP(cm)",
+        "STEP(dm)",
+        "STEP(m)",
+        "STEP(dam)",
+        "STEP(hm)",
+        "STEP(Km)",
+        "STEP(in)",
+        "STEP(ft)",
+        "STEP(yd)",
+        "Unit 11",
+        "Unit 12"
             });
             this.comboUnit.Location = new Point(109, 10);
             this.comboUnit.Name = "comboUnit";
             this.comboUnit.Size = new System.Drawing.Size(140, 23);
             this.comboUnit.TabIndex = 9;
-            this.tabExPortPdf.Controls.Add((Control)this.groupBox3);
-            this.tabExPortPdf.Controls.Add((Control)this.groupBox6);
-            this.tabExPortPdf.Controls.Add((Control)this.groupBox4);
-            this.tabExPortPdf.Controls.Add((Control)this.groupBox8);
+            this.tabExPortPdf.Controls.Add(this.groupBox3);
+            this.tabExPortPdf.Controls.Add(this.groupBox6);
+            this.tabExPortPdf.Controls.Add(this.groupBox4);
+            this.tabExPortPdf.Controls.Add(this.groupBox8);
             this.tabExPortPdf.Location = new Point(24, 4);
             this.tabExPortPdf.Name = "tabExPortPdf";
             this.tabExPortPdf.Size = new System.Drawing.Size(378, 491);
             this.tabExPortPdf.TabIndex = 3;
             this.tabExPortPdf.Text = "3D-PDF Options";
             this.tabExPortPdf.UseVisualStyleBackColor = true;
-            this.groupBox3.Controls.Add((Control)this.label14);
-            this.groupBox3.Controls.Add((Control)this.comboBoxPdf2DViewQuality);
-            this.groupBox3.Controls.Add((Control)this.checkBox1);
+            this.groupBox3.Controls.Add(this.label14);
+            this.groupBox3.Controls.Add(this.comboBoxPdf2DViewQuality);
+            this.groupBox3.Controls.Add(this.checkBox1);
             this.groupBox3.Location = new Point(4, 107);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(357, 80);
@@ -1212,11 +1212,11 @@ namespace UserInterface
             this.comboBoxPdf2DViewQuality.FormattingEnabled = true;
             this.comboBoxPdf2DViewQuality.Items.AddRange(new object[5]
             {
-        (object) "High",
-        (object) "Quality 2",
-        (object) "Quality 3",
-        (object) "Quality 4",
-        (object) "Quality 5"
+        "High",
+        "Quality 2",
+        "Quality 3",
+        "Quality 4",
+        "Quality 5"
             });
             this.comboBoxPdf2DViewQuality.Location = new Point(142, 51);
             this.comboBoxPdf2DViewQuality.Name = "comboBoxPdf2DViewQuality";
@@ -1231,9 +1231,9 @@ namespace UserInterface
             this.checkBox1.Text = "Include Enscape 2D/3D views in PDF";
             this.checkBox1.UseVisualStyleBackColor = true;
             this.checkBox1.CheckStateChanged += this.checkBox1_CheckStateChanged;
-            this.groupBox6.Controls.Add((Control)this.label8);
-            this.groupBox6.Controls.Add((Control)this.buttonBackGroundColor);
-            this.groupBox6.Controls.Add((Control)this.label10);
+            this.groupBox6.Controls.Add(this.label8);
+            this.groupBox6.Controls.Add(this.buttonBackGroundColor);
+            this.groupBox6.Controls.Add(this.label10);
             this.groupBox6.Location = new Point(4, 193);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new System.Drawing.Size(357, 43);
@@ -1262,8 +1262,8 @@ namespace UserInterface
             this.label10.Size = new System.Drawing.Size(105, 15);
             this.label10.TabIndex = 33;
             this.label10.Text = "Color Background:";
-            this.groupBox4.Controls.Add((Control)this.label9);
-            this.groupBox4.Controls.Add((Control)this.comboBoxPdfLight);
+            this.groupBox4.Controls.Add(this.label9);
+            this.groupBox4.Controls.Add(this.comboBoxPdfLight);
             this.groupBox4.Location = new Point(4, 55);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(357, 46);
@@ -1280,23 +1280,23 @@ namespace UserInterface
             this.comboBoxPdfLight.FormattingEnabled = true;
             this.comboBoxPdfLight.Items.AddRange(new object[10]
             {
-        (object) "Apparent scene lights",
-        (object) "No shaded lights",
-        (object) "CAD lights",
-        (object) "Head lamp",
-        (object) "Simple flat scene lights",
-        (object) "Rest of the scene lights",
-        (object) "Lighting 7",
-        (object) "Lighting 8",
-        (object) "Lighting 9",
-        (object) "Lighting 10"
+        "Apparent scene lights",
+        "No shaded lights",
+        "CAD lights",
+        "Head lamp",
+        "Simple flat scene lights",
+        "Rest of the scene lights",
+        "Lighting 7",
+        "Lighting 8",
+        "Lighting 9",
+        "Lighting 10"
             });
             this.comboBoxPdfLight.Location = new Point(142, 14);
             this.comboBoxPdfLight.Name = "comboBoxPdfLight";
             this.comboBoxPdfLight.Size = new System.Drawing.Size(154, 23);
             this.comboBoxPdfLight.TabIndex = 0;
-            this.groupBox8.Controls.Add((Control)this.label12);
-            this.groupBox8.Controls.Add((Control)this.comboBoxPdfRenderType);
+            this.groupBox8.Controls.Add(this.label12);
+            this.groupBox8.Controls.Add(this.comboBoxPdfRenderType);
             this.groupBox8.Location = new Point(4, 7);
             this.groupBox8.Name = "groupBox8";
             this.groupBox8.Size = new System.Drawing.Size(357, 46);
@@ -1313,12 +1313,12 @@ namespace UserInterface
             this.comboBoxPdfRenderType.FormattingEnabled = true;
             this.comboBoxPdfRenderType.Items.AddRange(new object[6]
             {
-        (object) "Shaded textured",
-        (object) "Line art",
-        (object) "Shaded",
-        (object) "Points",
-        (object) "Wireframe",
-        (object) "Textured Wireframe"
+        "Shaded textured",
+        "Line art",
+        "Shaded",
+        "Points",
+        "Wireframe",
+        "Textured Wireframe"
             });
             this.comboBoxPdfRenderType.Location = new Point(142, 14);
             this.comboBoxPdfRenderType.Name = "comboBoxPdfRenderType";
@@ -1356,10 +1356,10 @@ namespace UserInterface
             this.buttonDefault.Text = "Default";
             this.buttonDefault.UseVisualStyleBackColor = false;
             this.buttonDefault.Click += this.ProductSettingsDialog_Default;
-            this.groupBox7.Controls.Add((Control)this.buttonDefault);
-            this.groupBox7.Controls.Add((Control)this.buttonMinus);
-            this.groupBox7.Controls.Add((Control)this.buttonPlus);
-            this.groupBox7.Controls.Add((Control)this.CheckBoxDontShowAtConvert);
+            this.groupBox7.Controls.Add(this.buttonDefault);
+            this.groupBox7.Controls.Add(this.buttonMinus);
+            this.groupBox7.Controls.Add(this.buttonPlus);
+            this.groupBox7.Controls.Add(this.CheckBoxDontShowAtConvert);
             this.groupBox7.Location = new Point(23, 518);
             this.groupBox7.Name = "groupBox7";
             this.groupBox7.Size = new System.Drawing.Size(376, 74);
@@ -1375,9 +1375,9 @@ namespace UserInterface
             this.linkLabel1.LinkClicked += this.linkLabel1_LinkClicked;
             this.AutoScaleMode = AutoScaleMode.None;
             ClientSize = new System.Drawing.Size(406, 618);
-            this.Controls.Add((Control)this.tabControl1);
-            this.Controls.Add((Control)this.linkLabel1);
-            this.Controls.Add((Control)this.groupBox7);
+            this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.linkLabel1);
+            this.Controls.Add(this.groupBox7);
             HelpButton = true;
             Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
             MaximizeBox = false;
