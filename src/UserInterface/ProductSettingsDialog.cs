@@ -50,9 +50,9 @@ namespace UserInterface
 
         private CheckBox CheckBoxDontShowAtConvert;
 
-        private Button buttonPlus;
+        private Button buttonOK;
 
-        private Button buttonMinus;
+        private Button buttonCancel;
 
         private Button buttonDefault;
 
@@ -240,7 +240,7 @@ namespace UserInterface
         }
 
         /// <summary>
-        /// buttonPlus has DialogResult.OK, so the form closes after this handler returns. Every
+        /// buttonOK has DialogResult.OK, so the form closes after this handler returns. Every
         /// value must be stored here.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
@@ -724,8 +724,8 @@ namespace UserInterface
             this.toolTip2 = new ToolTip(this.components);
             this.toolTip1 = new ToolTip(this.components);
             this.CheckBoxDontShowAtConvert = new CheckBox();
-            this.buttonPlus = new Button();
-            this.buttonMinus = new Button();
+            this.buttonOK = new Button();
+            this.buttonCancel = new Button();
             this.buttonDefault = new Button();
             this.groupBox7 = new GroupBox();
             this.linkLabel1 = new LinkLabel();
@@ -1331,23 +1331,23 @@ namespace UserInterface
             this.CheckBoxDontShowAtConvert.TabIndex = 4;
             this.CheckBoxDontShowAtConvert.Text = "Do not show DESIGNVIEW STUDY automatically after conversion";
             this.CheckBoxDontShowAtConvert.UseVisualStyleBackColor = true;
-            this.buttonPlus.BackColor = SystemColors.ActiveCaption;
-            this.buttonPlus.DialogResult = DialogResult.OK;
-            this.buttonPlus.Location = new Point(277, 40);
-            this.buttonPlus.Name = "buttonPlus";
-            this.buttonPlus.Size = new System.Drawing.Size(93, 29);
-            this.buttonPlus.TabIndex = 1;
-            this.buttonPlus.Text = "OK";
-            this.buttonPlus.UseVisualStyleBackColor = false;
-            this.buttonPlus.Click += this.btnOK_Click;
-            this.buttonMinus.BackColor = SystemColors.ActiveCaption;
-            this.buttonMinus.Location = new Point(178, 40);
-            this.buttonMinus.Name = "buttonMinus";
-            this.buttonMinus.Size = new System.Drawing.Size(93, 29);
-            this.buttonMinus.TabIndex = 2;
-            this.buttonMinus.Text = "Cancel";
-            this.buttonMinus.UseVisualStyleBackColor = false;
-            this.buttonMinus.Click += this.ProductSettingsDialog_Cancel;
+            this.buttonOK.BackColor = SystemColors.ActiveCaption;
+            this.buttonOK.DialogResult = DialogResult.OK;
+            this.buttonOK.Location = new Point(277, 40);
+            this.buttonOK.Name = "buttonOK";
+            this.buttonOK.Size = new System.Drawing.Size(93, 29);
+            this.buttonOK.TabIndex = 1;
+            this.buttonOK.Text = "OK";
+            this.buttonOK.UseVisualStyleBackColor = false;
+            this.buttonOK.Click += this.btnOK_Click;
+            this.buttonCancel.BackColor = SystemColors.ActiveCaption;
+            this.buttonCancel.Location = new Point(178, 40);
+            this.buttonCancel.Name = "buttonCancel";
+            this.buttonCancel.Size = new System.Drawing.Size(93, 29);
+            this.buttonCancel.TabIndex = 2;
+            this.buttonCancel.Text = "Cancel";
+            this.buttonCancel.UseVisualStyleBackColor = false;
+            this.buttonCancel.Click += this.ProductSettingsDialog_Cancel;
             this.buttonDefault.BackColor = SystemColors.ActiveCaption;
             this.buttonDefault.Location = new Point(32, 40);
             this.buttonDefault.Name = "buttonDefault";
@@ -1357,8 +1357,8 @@ namespace UserInterface
             this.buttonDefault.UseVisualStyleBackColor = false;
             this.buttonDefault.Click += this.ProductSettingsDialog_Default;
             this.groupBox7.Controls.Add(this.buttonDefault);
-            this.groupBox7.Controls.Add(this.buttonMinus);
-            this.groupBox7.Controls.Add(this.buttonPlus);
+            this.groupBox7.Controls.Add(this.buttonCancel);
+            this.groupBox7.Controls.Add(this.buttonOK);
             this.groupBox7.Controls.Add(this.CheckBoxDontShowAtConvert);
             this.groupBox7.Location = new Point(23, 518);
             this.groupBox7.Name = "groupBox7";

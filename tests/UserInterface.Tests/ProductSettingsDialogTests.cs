@@ -85,7 +85,7 @@ namespace UserInterface.Tests
             C<CheckBox>("checkBox3").Checked = true;
             C<TextBox>("textBoxSepFlatSize").Text = "42";
             C<CheckBox>("checkBox2").Checked = true;
-            C<Button>("buttonPlus").PerformClick();
+            C<Button>("buttonOK").PerformClick();
 
             var expected = new object[] { 5, true, true, true, "STEP(m)", true, true, 6, true, false, "Shaded", 12, "Head lamp", true, Color.Blue, "Quality 3", true, true, 2.5, true, 42.0, true, true };
             saved.Reload();
@@ -103,7 +103,7 @@ namespace UserInterface.Tests
             dialog.Show();
             C<TextBox>("textBoxSepFlatSize").Text = "";
             C<TextBox>("textBox1").Text = ".";
-            C<Button>("buttonPlus").PerformClick();
+            C<Button>("buttonOK").PerformClick();
             saved.Reload();
             Assert.Equal(250, saved.SeparateObjChunkSize);
             Assert.Equal(1, saved.OBJScaleFactor);
@@ -114,7 +114,7 @@ namespace UserInterface.Tests
         {
             dialog.Show();
             C<TrackBar>("trackBarAccuracy").Value = 9;
-            C<Button>("buttonMinus").PerformClick();
+            C<Button>("buttonCancel").PerformClick();
             Assert.True(dialog.IsDisposed);
             saved.Reload();
             Assert.Equal(4, saved.Accuracy);
