@@ -144,7 +144,7 @@ namespace UserInterface
 
         private CheckBox checkBoxSegment;
 
-        private Button buttonSelectClosestPath;
+        private Button buttonGetLicenseFile;
 
         private GroupBox groupBox14;
 
@@ -695,7 +695,7 @@ namespace UserInterface
             this.groupBoxConvert = new GroupBox();
             this.checkBoxTexture = new CheckBox();
             this.groupBox9 = new GroupBox();
-            this.buttonSelectClosestPath = new Button();
+            this.buttonGetLicenseFile = new Button();
             this.checkBoxPropCSV = new CheckBox();
             this.groupBoxStudyConversion = new GroupBox();
             this.checkBoxStadyConversioFlow = new CheckBox();
@@ -1082,7 +1082,7 @@ namespace UserInterface
             this.checkBoxTexture.TabIndex = 5;
             this.checkBoxTexture.Text = "Export color";
             this.checkBoxTexture.UseVisualStyleBackColor = true;
-            this.groupBox9.Controls.Add(this.buttonSelectClosestPath);
+            this.groupBox9.Controls.Add(this.buttonGetLicenseFile);
             this.groupBox9.Controls.Add(this.checkBoxPropCSV);
             this.groupBox9.Font = new Font("Microsoft Sans Serif", 8f);
             this.groupBox9.Location = new Point(7, 256);
@@ -1092,13 +1092,13 @@ namespace UserInterface
             this.groupBox9.TabStop = false;
             this.groupBox9.Text = "Enscape 3D";
             this.toolTip3.SetToolTip(this.groupBox9, componentResourceManager.GetString("groupBox9.ToolTip"));
-            this.buttonSelectClosestPath.Location = new Point(183, 10);
-            this.buttonSelectClosestPath.Name = "buttonSelectClosestPath";
-            this.buttonSelectClosestPath.Size = new System.Drawing.Size(168, 23);
-            this.buttonSelectClosestPath.TabIndex = 6;
-            this.buttonSelectClosestPath.Text = "Get license file";
-            this.buttonSelectClosestPath.UseVisualStyleBackColor = true;
-            this.buttonSelectClosestPath.Click += this.buttonSelectClosestPath_Click;
+            this.buttonGetLicenseFile.Location = new Point(183, 10);
+            this.buttonGetLicenseFile.Name = "buttonGetLicenseFile";
+            this.buttonGetLicenseFile.Size = new System.Drawing.Size(168, 23);
+            this.buttonGetLicenseFile.TabIndex = 6;
+            this.buttonGetLicenseFile.Text = "Get license file";
+            this.buttonGetLicenseFile.UseVisualStyleBackColor = true;
+            this.buttonGetLicenseFile.Click += this.buttonSelectClosestPath_Click;
             this.checkBoxPropCSV.AutoSize = true;
             this.checkBoxPropCSV.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.checkBoxPropCSV.Location = new Point(14, 12);

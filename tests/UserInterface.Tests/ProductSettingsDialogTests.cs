@@ -217,7 +217,7 @@ namespace UserInterface.Tests
             {
                 dialog.Show();
                 C<TabControl>("tabControl1").SelectedTab = C<TabPage>("tabExport");
-                Assert.Equal(boxes, Ui.CloseModals(() => C<Button>("buttonSelectClosestPath").PerformClick()));
+                Assert.Equal(boxes, Ui.CloseModals(() => C<Button>("buttonGetLicenseFile").PerformClick()));
                 Assert.Equal(present, File.Exists(Path.Combine(desktop, "Review.lic")));
             }
             finally
