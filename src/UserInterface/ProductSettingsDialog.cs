@@ -171,7 +171,7 @@ namespace UserInterface
             this.components = null;
             InitializeComponent();
             // Vertical gap in pixels between stacked group boxes in the layout pass below.
-            int structuresYspartyValue = 10;
+            int groupBoxSpacing = 10;
             // Hide every optional group first, then show again only the ones this build uses.
             // groupBoxAccuracy, groupBox1, groupBoxConvert, groupBox10 and groupBox14 stay hidden.
             this.groupBoxAccuracy.Visible = false;
@@ -223,20 +223,20 @@ namespace UserInterface
             // its designer Y of 2 and groupBoxUnit's height of 37, groupBoxYZFlip lands at 2 + 37
             // + 10 = 49.
             this.groupBoxUnit.Location = new System.Drawing.Point(groupBoxAccuracy.Location.X, groupBoxAccuracy.Location.Y);
-            this.groupBoxYZFlip.Location = new System.Drawing.Point(groupBoxAccuracy.Location.X, groupBoxUnit.Location.Y + groupBoxUnit.Height + structuresYspartyValue);
-            this.groupBoxSkipSectionBox.Location = new System.Drawing.Point(groupBoxAccuracy.Location.X, groupBoxYZFlip.Location.Y + groupBoxYZFlip.Height + structuresYspartyValue);
-            this.groupBox12.Location = new System.Drawing.Point(groupBox12.Location.X, groupBoxSkipSectionBox.Location.Y + groupBoxSkipSectionBox.Height + structuresYspartyValue);
-            this.groupBoxStudyConversion.Location = new System.Drawing.Point(groupBoxAccuracy.Location.X, groupBox12.Location.Y + groupBox12.Height + structuresYspartyValue);
-            this.groupBox9.Location = new System.Drawing.Point(groupBox9.Location.X, groupBoxStudyConversion.Location.Y + groupBoxStudyConversion.Height + structuresYspartyValue);
-            this.groupBox11.Location = new System.Drawing.Point(groupBox11.Location.X, groupBox9.Location.Y + groupBox9.Height + structuresYspartyValue);
-            this.groupBox5.Location = new System.Drawing.Point(groupBox5.Location.X, groupBox11.Location.Y + groupBox11.Height + structuresYspartyValue);
+            this.groupBoxYZFlip.Location = new System.Drawing.Point(groupBoxAccuracy.Location.X, groupBoxUnit.Location.Y + groupBoxUnit.Height + groupBoxSpacing);
+            this.groupBoxSkipSectionBox.Location = new System.Drawing.Point(groupBoxAccuracy.Location.X, groupBoxYZFlip.Location.Y + groupBoxYZFlip.Height + groupBoxSpacing);
+            this.groupBox12.Location = new System.Drawing.Point(groupBox12.Location.X, groupBoxSkipSectionBox.Location.Y + groupBoxSkipSectionBox.Height + groupBoxSpacing);
+            this.groupBoxStudyConversion.Location = new System.Drawing.Point(groupBoxAccuracy.Location.X, groupBox12.Location.Y + groupBox12.Height + groupBoxSpacing);
+            this.groupBox9.Location = new System.Drawing.Point(groupBox9.Location.X, groupBoxStudyConversion.Location.Y + groupBoxStudyConversion.Height + groupBoxSpacing);
+            this.groupBox11.Location = new System.Drawing.Point(groupBox11.Location.X, groupBox9.Location.Y + groupBox9.Height + groupBoxSpacing);
+            this.groupBox5.Location = new System.Drawing.Point(groupBox5.Location.X, groupBox11.Location.Y + groupBox11.Height + groupBoxSpacing);
             this.groupBoxProgress.Location = new System.Drawing.Point(groupBoxProgress.Location.X, groupBoxAccuracy.Location.Y);
-            this.groupBox2.Location = new System.Drawing.Point(groupBox2.Location.X, groupBoxProgress.Location.Y + groupBoxProgress.Height + structuresYspartyValue);
-            this.groupBoxVectorType.Location = new System.Drawing.Point(groupBoxVectorType.Location.X, groupBox2.Location.Y + groupBox2.Height + structuresYspartyValue);
+            this.groupBox2.Location = new System.Drawing.Point(groupBox2.Location.X, groupBoxProgress.Location.Y + groupBoxProgress.Height + groupBoxSpacing);
+            this.groupBoxVectorType.Location = new System.Drawing.Point(groupBoxVectorType.Location.X, groupBox2.Location.Y + groupBox2.Height + groupBoxSpacing);
             // Places the link just below the tab control, whose height was set to 406 above, so Y
             // = 416. groupBox7 then goes to 416 + 13 + 10 = 439.
-            this.linkLabel1.Location = new System.Drawing.Point(linkLabel1.Location.X, tabControl1.Height + structuresYspartyValue);
-            this.groupBox7.Location = new System.Drawing.Point(groupBox7.Location.X, linkLabel1.Location.Y + linkLabel1.Height + structuresYspartyValue);
+            this.linkLabel1.Location = new System.Drawing.Point(linkLabel1.Location.X, tabControl1.Height + groupBoxSpacing);
+            this.groupBox7.Location = new System.Drawing.Point(groupBox7.Location.X, linkLabel1.Location.Y + linkLabel1.Height + groupBoxSpacing);
         }
 
         /// <summary>
@@ -533,13 +533,13 @@ namespace UserInterface
         private void buttonBackGroundColor_Click(object sender, EventArgs e)
         {
 
-            using (ColorDialog mywin = new ColorDialog())
+            using (ColorDialog colorDialog = new ColorDialog())
             {
-                DialogResult result = mywin.ShowDialog();
+                DialogResult result = colorDialog.ShowDialog();
             
                 if (result == DialogResult.OK)
                 {
-                    this.label8.BackColor = mywin.Color;
+                    this.label8.BackColor = colorDialog.Color;
                 }
             }
         }
@@ -610,8 +610,8 @@ namespace UserInterface
 
                 }
 
-                string myDocFolder = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                string path = myDocFolder + "\\Review.lic";
+                string desktopFolder = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                string path = desktopFolder + "\\Review.lic";
 
                 File.Copy(licFilePath, path, true);
                 MessageBox.Show("Please Copy-Paste Review.lic file to : "+path, "Review License File Path");
