@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace UserInterface
@@ -21,7 +20,6 @@ namespace UserInterface
 
 		private LinkLabel linkLabel;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public PartialFileSaved()
 		{
 			// Runs before InitializeComponent, which reads every control name and caption through
@@ -31,13 +29,11 @@ namespace UserInterface
 			InitializeComponent();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void okButton_Click(object sender, EventArgs e)
 		{
 			Close();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void linkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			// Any failure to start the link target is swallowed, so a click that cannot open the
@@ -51,7 +47,6 @@ namespace UserInterface
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			// components stays null unless set elsewhere, so this guard skips it.
@@ -62,7 +57,6 @@ namespace UserInterface
 			base.Dispose(disposing);
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(PartialFileSaved));
